@@ -2,6 +2,8 @@ using System;
 using System.Windows.Forms;
 using DllShare;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Tests")]
+
 namespace デジカメ整理専科
 {
     static class Program
