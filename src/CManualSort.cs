@@ -22,7 +22,7 @@ namespace デジカメ整理専科
             this.TreeViewData = _TreeViewData;
         }
 
-        private void CSelectChange_Load(object sender, EventArgs e)
+        private void CManualSort_Load(object sender, EventArgs e)
         {
             // Size is captured after Setup, so the first Resize measures change from the laid-out
             // size.

@@ -74,7 +74,7 @@ namespace デジカメ整理専科
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "マニュアル 整理";
-            this.Load += new System.EventHandler(this.CSelectChange_Load);
+            this.Load += new System.EventHandler(this.CManualSort_Load);
             this.Resize += new System.EventHandler(this.CManualSort_Resize);
             this.ResumeLayout(false);
 
