@@ -42,12 +42,12 @@ namespace デジカメ整理専科
             // empty size.
             if (Init)
             {
-                Size 變化量 = ClientSize - OldClientSize;
-                FileView.ResizeReq(變化量);
+                Size 変化量 = ClientSize - OldClientSize;
+                FileView.ResizeReq(変化量);
                 // Only horizontal change is applied, so both buttons stay pinned to the top right
                 // edge.
-                B_取説.Location = new Point(B_取説.Location.X + 變化量.Width, B_取説.Location.Y);
-                B_OK.Location = new Point(B_OK.Location.X + 變化量.Width, B_OK.Location.Y);
+                B_取説.Location = new Point(B_取説.Location.X + 変化量.Width, B_取説.Location.Y);
+                B_OK.Location = new Point(B_OK.Location.X + 変化量.Width, B_OK.Location.Y);
                 OldClientSize = ClientSize;
             }
         }
