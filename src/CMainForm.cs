@@ -2,8 +2,6 @@ using DllExif;
 using DllExifData;
 using DllShare;
 using System;
-using System.Data;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
 namespace デジカメ整理専科
